@@ -36,5 +36,19 @@ namespace ProductsAPI.Tests
                 snapshot.GetRelationalModel(),
                 context.GetService<IDesignTimeModel>().Model.GetRelationalModel()));
         }
+
+        [Fact]
+        public void MigrationScriptCreatesSeededTables()
+        {
+            using var scope = _factory.Services.CreateScope();
+            var script = scope.ServiceProvider.GetRequiredService<ProductsAPIContext>()
+                .GetService<IMigrator>().GenerateScript();
+
+            Assert.Contains("CREATE TABLE [ProductCategory]", script);
+            Assert.Contains("CREATE TABLE [Product]", script);
+            Assert.Contains("REFERENCES [ProductCategory] ([ProductCategoryID]) ON DELETE CASCADE", script);
+            Assert.Contains("(41, N'Tires and Tubes')", script);
+            Assert.Contains("(1, N'Red', 337.22, N'LL Road Frame - Red, 44', 18, N'FR-R38R-44', 44, 187.1571, 1052.33)", script);
+        }
     }
 }
